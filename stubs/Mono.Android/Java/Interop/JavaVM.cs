@@ -55,6 +55,13 @@ namespace Java.Interop
         /// <summary>Creates a Java object of the class, as the device's library would hand one out.</summary>
         public static IntPtr NewObject(string className) => Add(new JavaInstance(className));
 
+        /// <summary>Sets a field of a Java object, as the device's library would: a string becomes a java.lang.String.</summary>
+        public static void SetField(IntPtr handle, string name, object value)
+        {
+            var o = Require(handle);
+            lock (gate) o.Fields[name] = value is string s ? NewString(s) : value is IJavaObject j ? j.Handle : value;
+        }
+
         public static JavaInstance GetInstance(IntPtr handle)
         {
             lock (gate) {

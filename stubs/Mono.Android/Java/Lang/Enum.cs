@@ -17,12 +17,6 @@ namespace Java.Lang
             IntPtr id = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "name", "()Ljava/lang/String;");
             return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id), JniHandleOwnership.TransferLocalRef);
         }
-
-        /// <summary>The Java ordinal() of the constant.</summary>
-        public int Ordinal()
-        {
-            return JNIEnv.CallIntMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "ordinal", "()I"));
-        }
     }
 
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]

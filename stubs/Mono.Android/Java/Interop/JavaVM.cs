@@ -233,23 +233,29 @@ namespace Java.Interop
         {
             var cls = GetInstance(FindClass(className));
             lock (gate) {
-                if (!cls.Fields.ContainsKey("$values")) {
-                    var handles = new List<IntPtr>();
-                    cls.Fields["$values"] = handles;
-                    // The constants the managed type declares, in its order, so ordinals and values() are stable.
-                    Type type = TypeManager.GetJavaToManagedTypes(className).FirstOrDefault();
-                    var names = type == null ? Enumerable.Empty<string>() : type
-                        .GetProperties(BindingFlags.Public | BindingFlags.Static)
-                        .Where(p => p.PropertyType == type)
-                        .OrderBy(p => p.MetadataToken)
-                        .Select(p => p.GetCustomAttribute<RegisterAttribute>()?.Name)
-                        .Where(n => n != null);
-                    foreach (string n in names)
-                        AddConstant(cls, className, n);
-                }
-                if (!cls.Fields.TryGetValue(name, out object constant))
-                    constant = AddConstant(cls, className, name);
-                return (IntPtr) constant;
+                EnumConstants(className);
+                return cls.Fields.TryGetValue(name, out object constant) ? (IntPtr) constant : AddConstant(cls, className, name);
+            }
+        }
+
+        /// <summary>The class's constants, first made from those its managed type declares, in their order.</summary>
+        static List<IntPtr> EnumConstants(string className)
+        {
+            var cls = GetInstance(FindClass(className));
+            lock (gate) {
+                if (cls.Fields.TryGetValue("$values", out object made))
+                    return (List<IntPtr>) made;
+                cls.Fields["$values"] = new List<IntPtr>();
+                Type type = TypeManager.GetJavaToManagedTypes(className).FirstOrDefault();
+                var names = type == null ? Enumerable.Empty<string>() : type
+                    .GetProperties(BindingFlags.Public | BindingFlags.Static)
+                    .Where(p => p.PropertyType == type)
+                    .OrderBy(p => p.MetadataToken)
+                    .Select(p => p.GetCustomAttribute<RegisterAttribute>()?.Name)
+                    .Where(n => n != null);
+                foreach (string n in names)
+                    AddConstant(cls, className, n);
+                return (List<IntPtr>) cls.Fields["$values"];
             }
         }
 
@@ -295,17 +301,15 @@ namespace Java.Interop
                 var cls = GetInstance(FindClass(method.ClassName));
                 if (name == "valueOf" && returnType == "L" + method.ClassName + ";" && args.Length == 1) {
                     string constant = (string) GetInstance((IntPtr) args[0])?.Value;
-                    EnumConstant(method.ClassName, "$none");
+                    var constants = EnumConstants(method.ClassName);
                     lock (gate) {
-                        if (constant != null && cls.Fields.TryGetValue(constant, out object handle) && handle is IntPtr h && ((List<IntPtr>) cls.Fields["$values"]).Contains(h))
+                        if (constant != null && cls.Fields.TryGetValue(constant, out object handle) && handle is IntPtr h && constants.Contains(h))
                             return h;
                     }
                     throw new Java.Lang.Throwable("No enum constant " + method.ClassName.Replace('/', '.') + "." + constant);
                 }
-                if (name == "values" && returnType == "[L" + method.ClassName + ";") {
-                    EnumConstant(method.ClassName, "$none");
-                    lock (gate) return Add(new JavaInstance(returnType, ((List<IntPtr>) cls.Fields["$values"]).ToArray()));
-                }
+                if (name == "values" && returnType == "[L" + method.ClassName + ";")
+                    return Add(new JavaInstance(returnType, EnumConstants(method.ClassName).ToArray()));
                 return DefaultOf(returnType);
             }
 

@@ -132,7 +132,6 @@ namespace Android.Runtime
 
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField(jobject, jfieldID, val);
-        public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetField(jobject, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetField(jclass, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, bool val) => JavaVM.SetField(jclass, jfieldID, val);
 

@@ -33,7 +33,7 @@ namespace Java.Interop
         public bool IsStatic;
     }
 
-    public static class JavaVM
+    public static partial class JavaVM
     {
         static readonly object gate = new object();
         static readonly List<JavaInstance> objects = new List<JavaInstance> { null };

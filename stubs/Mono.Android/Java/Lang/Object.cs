@@ -27,7 +27,7 @@ namespace Java.Lang
                 SetHandle(handle, transfer);
         }
 
-        public IntPtr Handle { get; private set; }
+        public IntPtr Handle { get; protected set; }
 
         protected virtual IntPtr ThresholdClass => JNIEnv.FindClass("java/lang/Object");
 

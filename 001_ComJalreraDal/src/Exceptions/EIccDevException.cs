@@ -20,6 +20,78 @@ namespace Com.Jalrera.Dal.Exceptions {
 			get { return typeof (EIccDevException); }
 		}
 
+		static IntPtr DEVICES_ERR_CONNECT_jfieldId;
+
+		[global::Android.Runtime.Register ("DEVICES_ERR_CONNECT")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException DevicesErrConnect {
+			get {
+				if (DEVICES_ERR_CONNECT_jfieldId == IntPtr.Zero)
+					DEVICES_ERR_CONNECT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICES_ERR_CONNECT", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICES_ERR_CONNECT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr DEVICES_ERR_INVALID_ARGUMENT_jfieldId;
+
+		[global::Android.Runtime.Register ("DEVICES_ERR_INVALID_ARGUMENT")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException DevicesErrInvalidArgument {
+			get {
+				if (DEVICES_ERR_INVALID_ARGUMENT_jfieldId == IntPtr.Zero)
+					DEVICES_ERR_INVALID_ARGUMENT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICES_ERR_INVALID_ARGUMENT", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICES_ERR_INVALID_ARGUMENT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr DEVICES_ERR_NO_PERMISSION_jfieldId;
+
+		[global::Android.Runtime.Register ("DEVICES_ERR_NO_PERMISSION")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException DevicesErrNoPermission {
+			get {
+				if (DEVICES_ERR_NO_PERMISSION_jfieldId == IntPtr.Zero)
+					DEVICES_ERR_NO_PERMISSION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICES_ERR_NO_PERMISSION", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICES_ERR_NO_PERMISSION_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr DEVICES_ERR_NO_SUPPORT_jfieldId;
+
+		[global::Android.Runtime.Register ("DEVICES_ERR_NO_SUPPORT")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException DevicesErrNoSupport {
+			get {
+				if (DEVICES_ERR_NO_SUPPORT_jfieldId == IntPtr.Zero)
+					DEVICES_ERR_NO_SUPPORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICES_ERR_NO_SUPPORT", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICES_ERR_NO_SUPPORT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr DEVICES_ERR_UNEXPECTED_jfieldId;
+
+		[global::Android.Runtime.Register ("DEVICES_ERR_UNEXPECTED")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException DevicesErrUnexpected {
+			get {
+				if (DEVICES_ERR_UNEXPECTED_jfieldId == IntPtr.Zero)
+					DEVICES_ERR_UNEXPECTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DEVICES_ERR_UNEXPECTED", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, DEVICES_ERR_UNEXPECTED_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr ERROR_DISABLED_jfieldId;
+
+		[global::Android.Runtime.Register ("ERROR_DISABLED")]
+		public static global::Com.Jalrera.Dal.Exceptions.EIccDevException ErrorDisabled {
+			get {
+				if (ERROR_DISABLED_jfieldId == IntPtr.Zero)
+					ERROR_DISABLED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ERROR_DISABLED", "Lcom/jalrera/dal/exceptions/EIccDevException;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, ERROR_DISABLED_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Jalrera.Dal.Exceptions.EIccDevException> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		internal EIccDevException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;

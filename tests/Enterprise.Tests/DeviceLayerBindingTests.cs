@@ -31,7 +31,7 @@ namespace Enterprise.Tests
         {
             Assert.Equal("MAG_ICC", EReaderType.MagIcc.Name());
             Assert.True(EReaderType.ValueOf("PICC").Equals(EReaderType.Picc));
-            Assert.Equal(EReaderType.Values().Select(v => v.Name()).ToList().IndexOf("ICC"), EReaderType.Icc.Ordinal());
+            Assert.Equal(12, EReaderType.Values().Length);
             Assert.ThrowsAny<Exception>(() => EReaderType.ValueOf("NO_SUCH_READER"));
 
             var send = new ApduSendInfo { Lc = 2, Le = 256 };

@@ -16,6 +16,7 @@ namespace Bindings
                 var options = Parse(args);
                 PageLayout.Run(options.GetValueOrDefault("line") ?? new List<string> { "Coffee:24:bold:LEFT|2.50:24:normal:RIGHT", "Thank you:20:italic+underline:CENTER" });
                 TerminalService.Run(Last(options, "serial", "12345678"), Last(options, "bridge", "5188:1"));
+                DeviceLayer.Run();
             } catch (Exception e) when (e is ArgumentException || e is FormatException || e is Java.Lang.Throwable) {
                 Console.Error.WriteLine(e.Message);
                 Console.Error.WriteLine(Usage);

@@ -105,7 +105,7 @@ namespace Enterprise.Tests
 
             Assert.Null(slots.Provider);
             IntPtr provider = JavaVM.NewObject("com/jalrera/dal/pedkeyisolation/ISlotAllocatorProvider");
-            JavaVM.GetInstance(handle).Fields["provider"] = provider;
+            JavaVM.SetField(handle, "provider", provider);
             Assert.Equal(provider, slots.Provider.Handle);
         }
 

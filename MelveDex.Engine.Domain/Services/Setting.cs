@@ -35,19 +35,11 @@ namespace MelveDex.Engine.Domain.Services
             Func<object, bool> validator, bool readOnly, bool hidden)
         {
             Type = type;
-            Description = description;
-            DataType = dataType;
-            ReadOnly = readOnly;
-            Hidden = hidden;
             this.validator = validator;
             value = defaultValue;
         }
 
         public SettingType Type { get; }
-        public string Description { get; }
-        public DataType DataType { get; }
-        public bool ReadOnly { get; }
-        public bool Hidden { get; }
 
         public object Value
         {

@@ -33,7 +33,7 @@ namespace Java.Interop
         public bool IsStatic;
     }
 
-    public static class JavaVM
+    public static partial class JavaVM
     {
         static readonly object gate = new object();
         static readonly List<JavaInstance> objects = new List<JavaInstance> { null };
@@ -54,6 +54,13 @@ namespace Java.Interop
 
         /// <summary>Creates a Java object of the class, as the device's library would hand one out.</summary>
         public static IntPtr NewObject(string className) => Add(new JavaInstance(className));
+
+        /// <summary>Sets a field of a Java object, as the device's library would: a string becomes a java.lang.String.</summary>
+        public static void SetField(IntPtr handle, string name, object value)
+        {
+            var o = Require(handle);
+            lock (gate) o.Fields[name] = value is string s ? NewString(s) : value is IJavaObject j ? j.Handle : value;
+        }
 
         public static JavaInstance GetInstance(IntPtr handle)
         {
@@ -226,23 +233,29 @@ namespace Java.Interop
         {
             var cls = GetInstance(FindClass(className));
             lock (gate) {
-                if (!cls.Fields.ContainsKey("$values")) {
-                    var handles = new List<IntPtr>();
-                    cls.Fields["$values"] = handles;
-                    // The constants the managed type declares, in its order, so ordinals and values() are stable.
-                    Type type = TypeManager.GetJavaToManagedTypes(className).FirstOrDefault();
-                    var names = type == null ? Enumerable.Empty<string>() : type
-                        .GetProperties(BindingFlags.Public | BindingFlags.Static)
-                        .Where(p => p.PropertyType == type)
-                        .OrderBy(p => p.MetadataToken)
-                        .Select(p => p.GetCustomAttribute<RegisterAttribute>()?.Name)
-                        .Where(n => n != null);
-                    foreach (string n in names)
-                        AddConstant(cls, className, n);
-                }
-                if (!cls.Fields.TryGetValue(name, out object constant))
-                    constant = AddConstant(cls, className, name);
-                return (IntPtr) constant;
+                EnumConstants(className);
+                return cls.Fields.TryGetValue(name, out object constant) ? (IntPtr) constant : AddConstant(cls, className, name);
+            }
+        }
+
+        /// <summary>The class's constants, first made from those its managed type declares, in their order.</summary>
+        static List<IntPtr> EnumConstants(string className)
+        {
+            var cls = GetInstance(FindClass(className));
+            lock (gate) {
+                if (cls.Fields.TryGetValue("$values", out object made))
+                    return (List<IntPtr>) made;
+                cls.Fields["$values"] = new List<IntPtr>();
+                Type type = TypeManager.GetJavaToManagedTypes(className).FirstOrDefault();
+                var names = type == null ? Enumerable.Empty<string>() : type
+                    .GetProperties(BindingFlags.Public | BindingFlags.Static)
+                    .Where(p => p.PropertyType == type)
+                    .OrderBy(p => p.MetadataToken)
+                    .Select(p => p.GetCustomAttribute<RegisterAttribute>()?.Name)
+                    .Where(n => n != null);
+                foreach (string n in names)
+                    AddConstant(cls, className, n);
+                return (List<IntPtr>) cls.Fields["$values"];
             }
         }
 
@@ -288,17 +301,15 @@ namespace Java.Interop
                 var cls = GetInstance(FindClass(method.ClassName));
                 if (name == "valueOf" && returnType == "L" + method.ClassName + ";" && args.Length == 1) {
                     string constant = (string) GetInstance((IntPtr) args[0])?.Value;
-                    EnumConstant(method.ClassName, "$none");
+                    var constants = EnumConstants(method.ClassName);
                     lock (gate) {
-                        if (constant != null && cls.Fields.TryGetValue(constant, out object handle) && handle is IntPtr h && ((List<IntPtr>) cls.Fields["$values"]).Contains(h))
+                        if (constant != null && cls.Fields.TryGetValue(constant, out object handle) && handle is IntPtr h && constants.Contains(h))
                             return h;
                     }
                     throw new Java.Lang.Throwable("No enum constant " + method.ClassName.Replace('/', '.') + "." + constant);
                 }
-                if (name == "values" && returnType == "[L" + method.ClassName + ";") {
-                    EnumConstant(method.ClassName, "$none");
-                    lock (gate) return Add(new JavaInstance(returnType, ((List<IntPtr>) cls.Fields["$values"]).ToArray()));
-                }
+                if (name == "values" && returnType == "[L" + method.ClassName + ";")
+                    return Add(new JavaInstance(returnType, EnumConstants(method.ClassName).ToArray()));
                 return DefaultOf(returnType);
             }
 

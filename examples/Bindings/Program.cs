@@ -8,7 +8,7 @@ namespace Bindings
 {
     static class Program
     {
-        const string Usage = "usage: Bindings [--line \"TEXT:SIZE:STYLE:ALIGN|...\"]... [--serial SERIAL] [--bridge PORT:DIRECTION]";
+        const string Usage = "usage: Bindings [--line \"TEXT:SIZE:STYLE:ALIGN|...\"]... [--serial SERIAL] [--bridge PORT:DIRECTION] [--url DISCOVERY_URL]";
 
         static int Main(string[] args)
         {
@@ -17,6 +17,7 @@ namespace Bindings
                 PageLayout.Run(options.GetValueOrDefault("line") ?? new List<string> { "Coffee:24:bold:LEFT|2.50:24:normal:RIGHT", "Thank you:20:italic+underline:CENTER" });
                 TerminalService.Run(Last(options, "serial", "12345678"), Last(options, "bridge", "5188:1"));
                 DeviceLayer.Run();
+                LabelPrinter.Run(Last(options, "url", "http://printer.local/discovery"));
             } catch (Exception e) when (e is ArgumentException || e is FormatException || e is Java.Lang.Throwable) {
                 Console.Error.WriteLine(e.Message);
                 Console.Error.WriteLine(Usage);

@@ -84,7 +84,7 @@ namespace Infrastructure.Devices.Printer.PedPrinter
             var success = false;
             // Buffered text lines are sent first so they come out above the image; if that print
             // fails the bitmap is not printed and false is returned.
-            if (await PrintBuffer())
+            if (await PrintBuffer() && printerService != null)
             {
                 success = await printerService.PrintBitmap(bitmap, BitmapType.NONE);
             }

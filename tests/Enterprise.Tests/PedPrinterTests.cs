@@ -72,6 +72,7 @@ namespace Enterprise.Tests
             var printer = new PedPrinter(new NoPrinterEngine());
             Assert.True(await printer.Connect(""));
 
+            Assert.False(await printer.PrintBitmap(Bitmap.CreateBitmap(384, 120, Bitmap.Config.Argb8888)));
             Assert.False(await printer.PrintReceipt(new List<PrintLine> { new PrintLine { Text = "x", FontType = FontType.NORMAL } }));
         }
     }

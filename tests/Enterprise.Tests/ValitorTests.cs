@@ -104,6 +104,10 @@ namespace Enterprise.Tests
             Assert.Equal("654321", parsed["AuthCode"]);
             Assert.Equal("Valitor", parsed[Keys.AcquirerName]);
             Assert.Equal("125000", parsed[Keys.TransAmount]);
+
+            var more = ReceiptParser.Parse(ReceiptOf("FÆRSLA: 000124 HEIMILD: 654322 Tegund: K", "12.50 ISK"));
+            Assert.Equal("K", more["Tegund"]);
+            Assert.Equal("1250", more[Keys.TransAmount]);
         }
 
         [Fact]

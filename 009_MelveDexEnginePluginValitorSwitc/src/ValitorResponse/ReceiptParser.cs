@@ -53,9 +53,9 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch.ValitorResponse
             if (indexOfColon >= 0)
             {
                 string tempLine = line;
-                // Loop bound example: "A: 1 B: 2" splits into 3 parts, giving (3+1)/2 = 2 passes,
+                // Loop bound example: "A: 1 B: 2" splits into 3 parts, giving 3-1 = 2 passes,
                 // one for each pair.
-                for (int i = (tempLine.Split(':').Length + 1) / 2; i > 0; i--)
+                for (int i = tempLine.Split(':').Length - 1; i > 0; i--)
                 {
                     indexOfColon = tempLine.IndexOf(':');
                     if (indexOfColon >= 0)
@@ -70,11 +70,11 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch.ValitorResponse
                             int indexOfFirstSpace = tempLine.Substring(0, indexOfColon).LastIndexOf(' ') + 1;
                             preColon = tempLine.Substring(indexOfFirstSpace, indexOfColon - indexOfFirstSpace);
                             // Skips the colon and the single space expected after it.
-                            indexOfColon = indexOfColon + 2;
+                            indexOfColon = System.Math.Min(indexOfColon + 2, tempLine.Length);
                             tempLine = tempLine.Substring(indexOfColon, tempLine.Length - indexOfColon);
                             // The search starts at index 2, so a value of one or two leading
                             // characters is not cut at a space.
-                            int indexOfNextSpace = tempLine.IndexOf(' ', 2);
+                            int indexOfNextSpace = tempLine.Length >= 2 ? tempLine.IndexOf(' ', 2) : -1;
                             if (indexOfNextSpace <= 0)
                                 indexOfNextSpace = tempLine.Length;
                             inColon = tempLine.Substring(0, indexOfNextSpace);
@@ -104,10 +104,9 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch.ValitorResponse
                     decimal nCost;
                     decimal.TryParse(amount, out nCost);
 
-                    // The cast to int happens before the multiply, so decimals are dropped:
-                    // "1.234,50 ISK" becomes 1234*100 in minor units at best. An unparsable amount
-                    // gives 0.
-                    receiptParsed.Add(Keys.TransAmount, ((int)nCost * 100).ToString());
+                    // The amount is scaled to minor units before the cast to int, so decimals are
+                    // kept. An unparsable amount gives 0.
+                    receiptParsed.Add(Keys.TransAmount, ((int)(nCost * 100)).ToString());
                 }
                 else if (line.ToLower().IndexOf("endurgreiðsla") >= 0)
                 {

@@ -42,7 +42,7 @@ namespace LSAppShell
                 }
             }
 
-            // 1. The app's settings.
+            // The app's settings.
             var context = new Context(dataDir);
             int printWidth = AppUtils.GetInt(context, AppUtils.PrinterPrintWidth, 40);
             string provider = AppUtils.GetString(context, AppUtils.SelectedPaymentServiceProviderKey, "Valitor");
@@ -52,7 +52,7 @@ namespace LSAppShell
             output.WriteLine($"Settings ({Path.GetFullPath(dataDir)}): printer width {printWidth}, payment provider {provider}");
             output.WriteLine($"Transaction id {transactionId} stored");
 
-            // 2. The engine's host part and 3. the plug-ins.
+            // The engine's host part and the plug-ins.
             var log = new ConsoleLogService(output);
             var settings = new SettingsService();
             var accessories = new AccessoryManagement(new MockPrinter(0));
@@ -71,7 +71,7 @@ namespace LSAppShell
             new MockPlugin(log);
             var valitor = new ValitorPlugin(log, new Terminal());
 
-            // 4. The card purchase.
+            // The card purchase.
             output.WriteLine($"Purchase of {amount.ToString(CultureInfo.InvariantCulture)} ISK:");
             var result = await valitor.Purchase(amount, CurrencyCode.ISK);
             output.WriteLine("Terminal answer:");
@@ -87,7 +87,7 @@ namespace LSAppShell
                 output.WriteLine($"  {pair.Key} = {pair.Value}");
             output.WriteLine($"Card {result.CardName}, tender type {result.TenderType}");
 
-            // 5. The receipt printed through the Ped printer driver.
+            // The receipt printed through the Ped printer driver.
             int width = int.Parse(lineWidth.Value.ToString(), CultureInfo.InvariantCulture);
             var lines = new List<PrintLine> { new PrintLine { Text = $"Transaction {transactionId}", FontType = FontType.BOLD, FontSize = FontSize.__NORMAL } };
             lines.AddRange(result.Receipt.Lines.Select(l => new PrintLine

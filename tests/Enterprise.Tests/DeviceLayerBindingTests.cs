@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    /// <summary>The payment-terminal device layer binding (001) on the stand-in VM, one group per job.</summary>
+    /// <summary>The payment-terminal device layer binding (001) on the stand-in VM.</summary>
     public class DeviceLayerBindingTests
     {
         /// <summary>Runs the action and gives the Java calls it made.</summary>

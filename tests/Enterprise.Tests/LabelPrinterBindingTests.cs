@@ -18,7 +18,7 @@ using Zebra.Sdk.Util.Internal;
 
 namespace Enterprise.Tests
 {
-    /// <summary>The label-printer SDK binding (011) on the stand-in VM, one group per job.</summary>
+    /// <summary>The label-printer SDK binding (011) on the stand-in VM.</summary>
     public class LabelPrinterBindingTests
     {
         static string[] CallsOf(Action action)

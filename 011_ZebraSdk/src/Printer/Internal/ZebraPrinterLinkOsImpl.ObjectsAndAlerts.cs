@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Zebra.Sdk.Printer.Internal
 {
-	// The members the other pieces of ZebraPrinterLinkOsImpl name but hold nowhere: getObjectFromPrinter(String),
-	// called by its handler, and the two AlertProvider methods. Their ID and callback fields are in ZebraPrinterLinkOsImpl.cs.
+	// getObjectFromPrinter(String), which its handler calls, and the two AlertProvider methods. Their ID and
+	// callback fields are in ZebraPrinterLinkOsImpl.cs.
 	public partial class ZebraPrinterLinkOsImpl {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='ZebraPrinterLinkOsImpl']/method[@name='getObjectFromPrinter' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

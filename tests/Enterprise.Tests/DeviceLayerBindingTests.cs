@@ -6,7 +6,6 @@ using Com.Jalrera.Dal.Entity;
 using Com.Jalrera.Dal.Exceptions;
 using Com.Jalrera.Dal.Pedkeyisolation;
 using Com.Jalrera.Neptunelite.Api;
-using Com.Jalrera.Neptunelite.Serviceinterface;
 using Java.Interop;
 using Xunit;
 

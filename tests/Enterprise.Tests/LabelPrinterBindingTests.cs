@@ -104,7 +104,7 @@ namespace Enterprise.Tests
             connection.Requestor = requestor;
             Assert.Same(requestor, connection.Requestor);
             JavaVM.SetField(connection.Handle, "simpleConnectionName", "USB:ZD420");
-            Assert.Equal("USB:ZD420", ((ConnectionA) connection).SimpleConnectionName);
+            Assert.Equal("USB:ZD420", connection.SimpleConnectionName);
 
             var channels = Wrap<MultichannelConnection>("com/zebra/sdk/comm/MultichannelConnection");
             IConnectionReestablisher reestablisher = new MultichannelTcpConnectionReestablisher(channels, 30000L);

@@ -139,7 +139,7 @@ namespace Enterprise.Tests
         {
             Assert.Equal("VISA", CardType.GetCardType(400));
             Assert.Equal("Maestro", CardType.GetCardType("250"));
-            Assert.Equal("Unknown", CardType.GetCardType((string)null));
+            Assert.Equal("Unknown", CardType.GetCardType(null));
             Assert.Equal(TenderType.Debit, CardType.GetCardTenderType("260"));
             Assert.Equal(TenderType.Credit, CardType.GetCardTenderType("261"));
             Assert.Equal(TenderType.Credit, CardType.GetCardTenderType(550));

@@ -187,7 +187,7 @@ namespace Android.Runtime
                 else if (!element.IsPrimitive)
                     v = Java.Lang.Object.GetObject((IntPtr) v, JniHandleOwnership.DoNotTransfer, element);
                 else if (v.GetType() != element)
-                    v = element == typeof(byte) ? (object) unchecked((byte) (sbyte) v) : Convert.ChangeType(v, element);
+                    v = element == typeof(byte) ? unchecked((byte) (sbyte) v) : Convert.ChangeType(v, element);
                 dest.SetValue(v, i);
             }
         }

@@ -51,7 +51,7 @@ namespace Android.Runtime
             IntPtr write = JNIEnv.GetMethodID(JNIEnv.GetObjectClass(handle), "write", "(I)V");
             JValue* args = stackalloc JValue[1];
             for (int i = 0; i < count; i++) {
-                args[0] = new JValue((int) buffer[offset + i]);
+                args[0] = new JValue(buffer[offset + i]);
                 JNIEnv.CallVoidMethod(handle, write, args);
             }
         }

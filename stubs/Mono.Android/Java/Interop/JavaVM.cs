@@ -65,7 +65,7 @@ namespace Java.Interop
         public static JavaInstance GetInstance(IntPtr handle)
         {
             lock (gate) {
-                long i = (long) handle;
+                long i = handle;
                 return i > 0 && i < objects.Count ? objects[(int) i] : null;
             }
         }
@@ -74,7 +74,7 @@ namespace Java.Interop
         {
             lock (gate) {
                 objects.Add(instance);
-                return (IntPtr) (objects.Count - 1);
+                return objects.Count - 1;
             }
         }
 
@@ -84,7 +84,7 @@ namespace Java.Interop
                 if (!classes.TryGetValue(name, out IntPtr handle)) {
                     var cls = new JavaInstance("java/lang/Class", name);
                     objects.Add(cls);
-                    handle = (IntPtr) (objects.Count - 1);
+                    handle = objects.Count - 1;
                     classes.Add(name, handle);
                 }
                 return handle;
@@ -106,7 +106,7 @@ namespace Java.Interop
             lock (gate) {
                 if (!memberIds.TryGetValue(key, out IntPtr id)) {
                     members.Add(new JavaMember { ClassName = cls, Name = name, Signature = signature, IsStatic = isStatic });
-                    id = (IntPtr) (members.Count - 1);
+                    id = members.Count - 1;
                     memberIds.Add(key, id);
                 }
                 return id;
@@ -116,7 +116,7 @@ namespace Java.Interop
         internal static JavaMember Member(IntPtr id)
         {
             lock (gate) {
-                long i = (long) id;
+                long i = id;
                 if (i <= 0 || i >= members.Count)
                     throw new ArgumentException("Unknown Java method or field id: " + id);
                 return members[(int) i];

@@ -119,7 +119,7 @@ namespace Infrastructure.Devices.Printer.PedPrinter
             bool success = false;
             // When eaManagement is not an IPrinter, Connect never set printerService, so nothing
             // is sent, the buffer is kept and false is returned.
-            if (eaManagement is IPrinter printer)
+            if (eaManagement is IPrinter)
             {
                 try
                 {

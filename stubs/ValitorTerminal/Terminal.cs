@@ -3,6 +3,7 @@
 // terminal's format.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using MelveDex.Engine.Plugin.Valitor.Switch;
@@ -47,12 +48,12 @@ namespace ValitorTerminal
                 answer["TransAmount"] = minorUnits;
                 answer["CardType"] = cardType;
                 answer["MsgID"] = messageId.ToString("000000");
-                answer["Receipt"] = lastReceipt = Receipt(msgType, long.Parse(minorUnits) / 100, answer["MsgID"]);
+                answer["Receipt"] = lastReceipt = Receipt(msgType, decimal.Parse(minorUnits, CultureInfo.InvariantCulture) / 100, answer["MsgID"]);
             }
             return Task.FromResult(string.Concat(answer.Select(pair => pair.Key + "=" + Uri.EscapeDataString(pair.Value) + "&")));
         }
 
-        private string Receipt(string msgType, long amount, string msgId)
+        private string Receipt(string msgType, decimal amount, string msgId)
         {
             var now = DateTime.Now;
             var lines = new List<string> { "KORTAGREIÐSLA", cardNumber };
@@ -63,7 +64,7 @@ namespace ValitorTerminal
             lines.Add($"Tími: {now:HH:mm} Dags: {now:dd.MM.yy}");
             lines.Add($"FÆRSLA: {msgId} HEIMILD: {Random.Shared.Next(1000000):000000}");
             lines.Add("Færsluhirðir: Valitor");
-            lines.Add($"{amount} ISK");
+            lines.Add($"{amount.ToString(CultureInfo.InvariantCulture)} ISK");
             return string.Join("\n", lines);
         }
 
